@@ -354,7 +354,7 @@ namespace MidiControl {
                 } else if (cmd.type.Equals("NT")) {
                     this.labelsCmd["labelC" + (z).ToString()].Text = "NT: Note " + cmd.parm1.ToString() + ", Chnl " + cmd.channel.ToString() + ", Vel " + cmd.parm2.ToString();
                     longcmdtext = "Note On/Off:  Note=" + cmd.parm1.ToString() + ", Channel=" + cmd.channel.ToString() + ", Velocity=" + cmd.parm2.ToString();
-                } else if (cmd.type.Equals("SX")) {
+                } else if (cmd.type.Equals("sysex")) {
                     this.labelsCmd["labelC" + (z).ToString()].Text = "SX: " + sx;
                     string s = cmd.sysex;
                     if (s.Length > 32)

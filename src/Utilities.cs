@@ -194,14 +194,14 @@ namespace MidiControl
         public static extern MMResult midiInStart(IntPtr handle);
 
         [DllImport("winmm.dll", EntryPoint = "midiOutOpen")]
-        private static extern MMResult midiOutOpen(ref IntPtr handle,
+        internal static extern MMResult midiOutOpen(ref IntPtr handle,
                                                     uint devId,
                                                     IntPtr midiOutCallback,
                                                     uint instance,
                                                     MidiCallbackFlags flags);
 
         [DllImport("winmm.dll", EntryPoint = "midiOutClose")]
-        private static extern MMResult midiOutClose(IntPtr handle);
+        internal static extern MMResult midiOutClose(IntPtr handle);
 
         [DllImport("winmm.dll", EntryPoint = "midiOutPrepareHeader")]
         public static extern MMResult midiOutPrepareHeader(IntPtr hdl, IntPtr pHdr, int sHdr);
@@ -233,7 +233,7 @@ namespace MidiControl
         public static extern int midiStreamRestart(IntPtr handle);
 
        [DllImport("winmm.dll", EntryPoint = "midiOutShortMsg")]
-        private static extern MMResult midiOutShortMsg(IntPtr handle, uint msg);
+        internal static extern MMResult midiOutShortMsg(IntPtr handle, uint msg);
 
         #endregion
 
@@ -856,9 +856,10 @@ namespace MidiControl
                     {
                         // Bank select goes out only when msb is above zero. It is sent before the
                         // note or program change below, so the device switches bank first.
+                        // A bank change is stored with channel 0 and goes out on MIDI channel 1.
                         if (mi.msb > 0)
                         {
-                            sendIntegra7BankSelect(modSMM, (uint)(mi.channel - 1), (uint)mi.msb, (uint)mi.lsb);
+                            sendIntegra7BankSelect(modSMM, mi.type.Equals("BK") ? 0 : (uint)(mi.channel - 1), (uint)mi.msb, (uint)mi.lsb);
                         }
                     }
 
@@ -913,6 +914,10 @@ namespace MidiControl
                             ", Channel=" + ((uint)mi.channel).ToString("X") + ", Byte2=" + ((uint)mi.parm1).ToString("X") + ", Byte3=" + ((uint)mi.parm2).ToString("X");
 
                     }
+                    else if (mi.type.Equals("BK"))
+                    {
+                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", Sent Bank Change to Device=" + mi.device.Trim() + ", Channel=1";
+                    }
                     else if (mi.type.Equals("PC"))
                     {
 
@@ -955,6 +960,7 @@ namespace MidiControl
                         if (result)
                         {
                             byte[] data = ToByteArray(s);
+                            outHandle = modSMM.handle;
                             SendSysEx(data);
                         }
                         ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", System Exclusive sent to Device=" + mi.device.Trim();
