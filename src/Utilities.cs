@@ -891,7 +891,7 @@ namespace MidiControl
                         {
                             modSMM.SendCCMsg(param);
                         }
-                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", Sent Note Off to Device " + mi.device.Trim() +
+                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", Sent Note Off to Device " + mi.device.Trim() +
                             ", Channel=" + ((uint)mi.channel).ToString("X") + ", Byte2=" + ((uint)mi.parm1).ToString("X") + ", Byte3=" + ((uint)mi.parm2).ToString("X");
 
                     }
@@ -910,13 +910,13 @@ namespace MidiControl
                             Thread.Sleep(200);
                             modSMM.SendCCMsg(paramOff);
                         }
-                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", Sent Continuous Control to Device=" + mi.device.Trim() +
+                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", Sent Note On/Off to Device=" + mi.device.Trim() +
                             ", Channel=" + ((uint)mi.channel).ToString("X") + ", Byte2=" + ((uint)mi.parm1).ToString("X") + ", Byte3=" + ((uint)mi.parm2).ToString("X");
 
                     }
                     else if (mi.type.Equals("BK"))
                     {
-                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", Sent Bank Change to Device=" + mi.device.Trim() + ", Channel=1";
+                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", Sent Bank Change to Device=" + mi.device.Trim() + ", Channel=1";
                     }
                     else if (mi.type.Equals("PC"))
                     {
@@ -932,7 +932,7 @@ namespace MidiControl
                                 modSMM.SendCCMsg(param);
                             }
                        
-                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", Sent Program Change to Device=" + mi.device.Trim() +
+                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", Sent Program Change to Device=" + mi.device.Trim() +
                             ", Channel=" + ((uint)mi.channel).ToString("X") + ", Byte2=" + ((uint)mi.parm1).ToString("X") + ", Byte3=" + ((uint)mi.parm2).ToString("X");
 
                     }
@@ -946,7 +946,7 @@ namespace MidiControl
                         {
                             modSMM.SendCCMsg(param);
                         }
-                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", Sent Continuous Control to Device=" + mi.device.Trim() +
+                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", Sent Continuous Control to Device=" + mi.device.Trim() +
                             ", Channel=" + ((uint)mi.channel).ToString("X") + ", Byte2=" + ((uint)mi.parm1).ToString("X") + ", Byte3=" + ((uint)mi.parm2).ToString("X");
 
                     }
@@ -963,7 +963,7 @@ namespace MidiControl
                             outHandle = modSMM.handle;
                             SendSysEx(data);
                         }
-                        ans = "Midi Command " + mi.index.ToString() + ", " + mDes + ", System Exclusive sent to Device=" + mi.device.Trim();
+                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", System Exclusive sent to Device=" + mi.device.Trim();
                     }
                     // The bank is added to the report whenever msb is above zero, matching the
                     // condition for sending it.

@@ -34,8 +34,6 @@ namespace MidiControl.Tests
 
         public string ConfigPath => Path.Combine(Dir, "MidiControl.exe.config");
 
-        public string Log => File.Exists(Path.Combine(Dir, "midi.log")) ? File.ReadAllText(Path.Combine(Dir, "midi.log")) : "";
-
         /// <summary>
         /// The value of an appSettings key in the config file, or null.
         /// </summary>
@@ -62,7 +60,7 @@ namespace MidiControl.Tests
         /// Runs body in a new AppDomain based in Dir. The body must not capture variables: it
         /// crosses the domain boundary. A failure inside is rethrown here.
         /// </summary>
-        public void Run(CrossAppDomainDelegate body)
+        public string Run(CrossAppDomainDelegate body)
         {
             Environment.SetEnvironmentVariable("WINMM_STUB_DEVICES", Devices);
             Environment.SetEnvironmentVariable("WINMM_STUB_LOG", Path.Combine(Dir, "midi.log"));
@@ -74,6 +72,7 @@ namespace MidiControl.Tests
                 string error = (string)domain.GetData("error");
                 if (error != null)
                     throw new Xunit.Sdk.XunitException(error);
+                return (string)domain.GetData("result");
             }
             finally
             {
@@ -130,8 +129,37 @@ namespace MidiControl.Tests
 
         public static void Invoke(object owner, string method, params object[] args)
         {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(owner, args);
         }
+
+        /// <summary>
+        /// Hands a value out of the program's domain: Run returns it.
+        /// </summary>
+        public static void Return(string result)
+        {
+            AppDomain.CurrentDomain.SetData("result", result);
+        }
+
+        /// <summary>
+        /// What the MIDI stand-in has written so far, one line each.
+        /// </summary>
+        public static string[] StubLog()
+        {
+            string path = Environment.GetEnvironmentVariable("WINMM_STUB_LOG");
+            return File.Exists(path) ? File.ReadAllLines(path) : new string[0];
+        }
+
+        public static void RightClick(Control control)
+        {
+            Invoke(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
+        }
+
+        public static void Key(Form1Main main, Keys key)
+        {
+            Invoke(main, "OnKeyDown", new KeyEventArgs(key));
+        }
+
+        public static NumericUpDown Page(Form1Main main) => C<NumericUpDown>(main, "numericUpDownPage");
 
         public static string Message(Form1Main main) => C<Label>(main, "labelMessage").Text;
 
