@@ -920,9 +920,10 @@ namespace MidiControl {
             form6Integra.integra7ExpansionFrom = this.integra7ExpansionFrom;
             form6Integra.integra7ExpansionTo = this.integra7ExpansionTo;
             form6Integra.ShowDialog();
-            // The Integra form may change bookmarks, so the buttons are refreshed before its
-            // results are read back.
+            // The Integra form may change bookmarks and commands, so the buttons and the page are
+            // refreshed before its results are read back.
             populateBookmarksOnForm1andForm5();
+            buildScreen(pageCurrent);
             lastMidiDevice = form6Integra.lastMidiDevice;
             integra7ExpansionFrom = form6Integra.integra7ExpansionFrom;
             integra7ExpansionTo = form6Integra.integra7ExpansionTo;
