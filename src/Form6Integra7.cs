@@ -231,8 +231,8 @@ namespace MidiControl
             this.comboBoxBookmark = new System.Windows.Forms.ComboBox();
             this.buttonAdd = this.button("buttonAdd", "Add", 470, 84, new System.EventHandler(this.buttonAdd_Click));
             this.groupBoxExpansion = new System.Windows.Forms.GroupBox();
-            this.labelMessage = this.label("labelMessage", "", 12, 300, 560);
-            this.buttonClose = this.button("buttonClose", "Close", 482, 330, new System.EventHandler(this.buttonClose_Click));
+            this.labelMessage = this.label("labelMessage", "", 12, 315, 560);
+            this.buttonClose = this.button("buttonClose", "Close", 497, 345, new System.EventHandler(this.buttonClose_Click));
             this.groupBoxTone.SuspendLayout();
             this.groupBoxExpansion.SuspendLayout();
             this.SuspendLayout();
@@ -296,7 +296,7 @@ namespace MidiControl
             }
             this.groupBoxExpansion.Location = new System.Drawing.Point(12, 175);
             this.groupBoxExpansion.Name = "groupBoxExpansion";
-            this.groupBoxExpansion.Size = new System.Drawing.Size(575, 120);
+            this.groupBoxExpansion.Size = new System.Drawing.Size(575, 130);
             this.groupBoxExpansion.TabStop = false;
             this.groupBoxExpansion.Text = " Expansion slots ";
             // 
@@ -305,7 +305,7 @@ namespace MidiControl
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.buttonClose;
-            this.ClientSize = new System.Drawing.Size(600, 365);
+            this.ClientSize = new System.Drawing.Size(600, 380);
             this.Controls.Add(this.labelDevice);
             this.Controls.Add(this.comboBoxDevice);
             this.Controls.Add(this.groupBoxTone);
