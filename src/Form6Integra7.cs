@@ -61,7 +61,6 @@ namespace MidiControl
 
         private void Form6Integra7_Load(object sender, System.EventArgs e)
         {
-            this.dataChanged = false;
             this.labelMessage.Text = "";
 
             List<string> midiInDevices = new List<string>();
@@ -143,13 +142,18 @@ namespace MidiControl
             this.labelMessage.Text = "No unused Midi Command slot from slot " + (start + 1) + " on.";
         }
 
+        /// <summary>
+        /// Only the changed number is written back: while Load fills the controls one by one, the
+        /// others still hold what they showed before.
+        /// </summary>
         private void numericUpDownExpansion_ValueChanged(object sender, System.EventArgs e)
         {
-            for (int i = 0; i < 4; i++)
-            {
-                this.integra7ExpansionFrom[i] = (int)this.expansionControl("From", i).Value;
-                this.integra7ExpansionTo[i] = (int)this.expansionControl("To", i).Value;
-            }
+            System.Windows.Forms.NumericUpDown changed = (System.Windows.Forms.NumericUpDown)sender;
+            int slot = int.Parse(changed.Name.Substring(changed.Name.Length - 1)) - 1;
+            if (changed.Name.StartsWith("numericUpDownExpansionFrom"))
+                this.integra7ExpansionFrom[slot] = (int)changed.Value;
+            else
+                this.integra7ExpansionTo[slot] = (int)changed.Value;
             this.dataChanged = true;
         }
 

@@ -202,14 +202,16 @@ namespace MidiControl.Tests
                 app.Run(() =>
                 {
                     Form1Main main = Start();
-                    decimal from = 0;
+                    decimal from = 0, to = 0;
                     Dialogs.Answer("Form6Integra7", f =>
                     {
                         from = C<NumericUpDown>(f, "numericUpDownExpansionFrom1").Value;
+                        to = C<NumericUpDown>(f, "numericUpDownExpansionTo1").Value;
                         C<Button>(f, "buttonClose").PerformClick();
                     });
                     C<Button>(main, "buttonIntegra7").PerformClick();
                     Assert.Equal(5, from);
+                    Assert.Equal(9, to);
                     Assert.Equal("SN Strings", Row(main, 6));
                     main.Close();
                 });
