@@ -886,6 +886,7 @@ namespace MidiControl {
                     Application.Exit();
                 }
                 populateBookmarksOnForm1andForm5();
+                buildScreen(pageCurrent);
             }
 
         }

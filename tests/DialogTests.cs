@@ -45,6 +45,7 @@ namespace MidiControl.Tests
                     C<Button>(main, "buttonBookmarks").PerformClick();
                     Assert.Equal("Samples", C<Button>(main, "buttonBookmark1").Text);
 
+                    strings.PerformClick();
                     Dialogs.Answer("Form5Bookmark", f =>
                     {
                         C<Button>(f, "buttonDelete3").PerformClick();
@@ -53,8 +54,9 @@ namespace MidiControl.Tests
                     });
                     C<Button>(main, "buttonBookmarks").PerformClick();
                     Assert.False(C<Button>(main, "buttonBookmark3").Visible);
-                    Page(main).Value = 3;
+                    Assert.Equal(3, Page(main).Value);
                     Assert.Equal("", Row(main, 5));
+                    Assert.Equal("5 Midi Commands", C<Label>(main, "labelCount").Text);
                     Page(main).Value = 1;
                     Assert.Equal("Sample program change, bank 87-64", Row(main, 1));
 
