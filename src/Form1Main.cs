@@ -183,6 +183,7 @@ namespace MidiControl {
 
                 MessageBox.Show("Error1 " + n + " in config file" + "\n" + projectBasePath + "\\" + configFile + "\n\n" + e1.Message);
                 Application.Exit();
+                return;
             }
 
             // Gather bookmarks from config
@@ -208,6 +209,7 @@ namespace MidiControl {
 
                 MessageBox.Show("Error2 " + n + " in config file" + "\n" + projectBasePath + "\\" + configFile + "\n\n" + e2.Message);
                 Application.Exit();
+                return;
             }
 
             try {
@@ -230,6 +232,7 @@ namespace MidiControl {
 
                 MessageBox.Show("Error2 " + n + " in config file" + "\n" + projectBasePath + "\\" + configFile + "\n\n" + e2.Message);
                 Application.Exit();
+                return;
             }
 
 
@@ -692,8 +695,8 @@ namespace MidiControl {
                     }
                     // Pages are turned into slot bounds, with the upper bound exclusive. Example:
                     // a bookmark at page 3 followed by one at page 6 gives pages 3..5, which is
-                    // slots 40..99.
-                    xbegin = (xbegin * itemsPerPage) - itemsPerPage;
+                    // slots 40..99. A bookmark at page 0 counts as page 1, as in buildScreen.
+                    xbegin = (Math.Max(xbegin, 1) * itemsPerPage) - itemsPerPage;
                     xend = xend * itemsPerPage;
                 }
 

@@ -117,8 +117,8 @@ namespace MidiControl
         /// <summary>
         /// The type and midiOutDevices fields must be set before the dialog is shown, because both
         /// are dereferenced here. Every value put into a NumericUpDown must also fall within that
-        /// control's range, or the assignment throws. The ranges are channel 0 to 16, data 0 to
-        /// 128, and MSB and LSB 0 to 256.
+        /// control's range, or the assignment throws. The ranges are channel 0 to 16, data1 0 to
+        /// 128 (a patch counts from 1), and data2, MSB and LSB 0 to 127.
         /// </summary>
         private void Form2MidiCmd_Load(object sender, System.EventArgs e)
         {
@@ -290,8 +290,8 @@ namespace MidiControl
 
         /// <summary>
         /// Save handler. Every failed check overwrites labelError, so only the last failing message
-        /// is shown. The checks run in order: sysex, channel, type, description, then device. An
-        /// empty label afterwards is the only signal that all checks passed.
+        /// is shown. The checks run in order: sysex, channel, data1, type, description, then device.
+        /// An empty label afterwards is the only signal that all checks passed.
         /// </summary>
         private void buttonRelay_Click(object sender, System.EventArgs e)
         {
@@ -308,6 +308,12 @@ namespace MidiControl
             // Bank Change and SysEx do not need a channel, so they are left out of this check.
             if (this.radioButtonPC.Checked || this.radioButtonCC.Checked || this.radioButtonNT.Checked)
                 if (this.numericUpDown_channel1.Value <= 0) this.labelError.Text = "Must select a channel (1-16) for PC, CC, NT";
+
+            // A patch counts from 1, while a controller or note is a data byte, 0 to 127.
+            if (this.radioButtonPC.Checked)
+                if (this.numericUpDown_data1.Value <= 0) this.labelError.Text = "Must select a patch (1-128) for PC";
+            if (this.radioButtonCC.Checked || this.radioButtonNT.Checked)
+                if (this.numericUpDown_data1.Value > 127) this.labelError.Text = "Must select a controller or note (0-127) for CC, NT";
 
             if (!this.radioButtonPC.Checked && !this.radioButtonCC.Checked && !this.radioButtonNT.Checked
                 && !this.radioButtonSX.Checked && !this.radioButtonBK.Checked)
@@ -518,7 +524,7 @@ namespace MidiControl
             // 
             this.numericUpDownLSB.Location = new System.Drawing.Point(221, 116);
             this.numericUpDownLSB.Maximum = new decimal(new int[] {
-            256,
+            127,
             0,
             0,
             0});
@@ -548,7 +554,7 @@ namespace MidiControl
             // 
             this.numericUpDownMSB.Location = new System.Drawing.Point(107, 116);
             this.numericUpDownMSB.Maximum = new decimal(new int[] {
-            256,
+            127,
             0,
             0,
             0});
@@ -623,7 +629,7 @@ namespace MidiControl
             // 
             this.numericUpDown_data2.Location = new System.Drawing.Point(448, 152);
             this.numericUpDown_data2.Maximum = new decimal(new int[] {
-            128,
+            127,
             0,
             0,
             0});

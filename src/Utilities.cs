@@ -21,7 +21,8 @@ namespace MidiControl
         
         /// <summary>
         /// This is the open output device shared by SendMidiMessage. It is reopened when a command
-        /// names a different device, and closed by closeMidiOut or after a send error.
+        /// names a different device, and closed by closeMidiOut or after a send error, so that
+        /// the next command opens it again.
         /// </summary>
         private static MidiOutDevice modSMM;
 
@@ -73,7 +74,8 @@ namespace MidiControl
             RegistryValueNotFound = 19,
             NoDriverCallback = 20,
             LastError = 20,
-            MoreData = 21
+            MoreData = 21,
+            StillPlaying = 65
         }
 
         public enum MidiCallbackFlags : int
@@ -730,16 +732,21 @@ namespace MidiControl
                 throw;
             }
             // The order is prepare, send, then unprepare. Each step runs only if the previous one
-            // returned NoError. Both buffers are freed afterwards in every case.
+            // returned NoError, and unprepare is repeated while the driver still plays the buffer.
+            // Both buffers are freed afterwards in every case, then a winmm error is thrown.
             result = Utilities.midiOutPrepareHeader(outHandle, hHeader, (int)size);
 
             if (result == MMResult.NoError) result = Utilities.midiOutLongMsg(outHandle, hHeader, (int)size);
 
-            if (result == MMResult.NoError) result = Utilities.midiOutUnprepareHeader(outHandle, hHeader, (int)size);
+            if (result == MMResult.NoError)
+                while ((result = Utilities.midiOutUnprepareHeader(outHandle, hHeader, (int)size)) == MMResult.StillPlaying)
+                    Thread.Sleep(1);
 
 
             Marshal.FreeHGlobal(header.lpData);
             Marshal.FreeHGlobal(hHeader);
+            if (result != MMResult.NoError)
+                throw new Exception("SysEx not sent, winmm " + result);
         }
 
         /// <summary>
@@ -794,7 +801,8 @@ namespace MidiControl
                 ret_value = MidiOutLongMessage(handle, hdr, headerSizeOf);
 
             if (ret_value == 0)
-                ret_value = MidiOutUnprepareHeader(handle, hdr, headerSizeOf);
+                while ((ret_value = MidiOutUnprepareHeader(handle, hdr, headerSizeOf)) == (int)MMResult.StillPlaying)
+                    Thread.Sleep(1);
 
             Marshal.FreeHGlobal(header.data);
             Marshal.FreeHGlobal(hdr);
@@ -962,8 +970,10 @@ namespace MidiControl
                             byte[] data = ToByteArray(s);
                             outHandle = modSMM.handle;
                             SendSysEx(data);
+                            ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", System Exclusive sent to Device=" + mi.device.Trim();
                         }
-                        ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", System Exclusive sent to Device=" + mi.device.Trim();
+                        else
+                            ans = "Midi Command " + (mi.index + 1).ToString() + ", " + mDes + ", System Exclusive not valid, not sent: " + s;
                     }
                     // The bank is added to the report whenever msb is above zero, matching the
                     // condition for sending it.
@@ -980,9 +990,10 @@ namespace MidiControl
             catch (Exception e)
             {
                 // Any failure while sending closes the shared device before the error text is
-                // returned.
+                // returned, and the next command opens it again.
                 if (modSMM != null)
                     modSMM.MidiOutClose();
+                modSMM = null;
                 ans = "Error sending Midi command. " + e.Message;
             }
             return (ans);
@@ -996,6 +1007,7 @@ namespace MidiControl
         {
             if (modSMM != null)
                 modSMM.MidiOutClose();
+            modSMM = null;
         }
         #endregion
     }

@@ -112,6 +112,7 @@ namespace MidiControl.Tests
                 app.SetConfig("command21", "INTEGRA-7|0|0|PC|1|2|0|Page two tone|");
                 app.SetConfig("command41", "INTEGRA-7|0|0|PC|1|3|0|Page three tone|");
                 app.SetConfig("bookmark3", "Three|3");
+                app.SetConfig("bookmark4", "Zero|0");
                 app.Run(() =>
                 {
                     Form1Main main = Start();
@@ -150,6 +151,17 @@ namespace MidiControl.Tests
                     C<Button>(main, "buttonUtilities").PerformClick();
                     Assert.Equal("6 Device updates, from Out: INTEGRA-7 to Stub Synth", Message(main));
                     Assert.Equal("Stub Synth", C<Label>(main, "labelV1").Text);
+
+                    // A bookmark left at page 0 stands for page 1, and is the last: all pages.
+                    Dialogs.Answer("Form3MidiUtils", f =>
+                    {
+                        C<ComboBox>(f, "comboBoxBookmark").SelectedItem = "Zero";
+                        C<ComboBox>(f, "comboBoxFrom").SelectedItem = "Out: Stub Synth";
+                        C<ComboBox>(f, "comboBoxTo").SelectedItem = "INTEGRA-7";
+                        C<Button>(f, "buttonUpdateDevice").PerformClick();
+                    });
+                    C<Button>(main, "buttonUtilities").PerformClick();
+                    Assert.Equal("7 Device updates, from Out: Stub Synth to INTEGRA-7", Message(main));
                     Dialogs.AnswerMessage(DialogResult.No);
                     main.Close();
                 });

@@ -31,6 +31,26 @@ namespace MidiControl.Tests
                     Assert.EndsWith("MidiControl.exe.config", Message(main));
                     main.Close();
                 });
+
+                // Without pageMax the start reports the config file, and the program ends when that
+                // message is closed.
+                app.SetConfig("FirstStart", "0");
+                app.SetConfig("pageMax", null);
+                using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(app.Dir, "MidiControl.exe") + "\"") { UseShellExecute = false }))
+                {
+                    try
+                    {
+                        string ok = Xdotool("search --sync --onlyvisible --name \"^OK$\"").Split('\n')[0];
+                        Thread.Sleep(1000);
+                        Xdotool("mousemove --window " + ok + " 10 10 click 1");
+                        Assert.True(program.WaitForExit(10000), "the program did not end");
+                    }
+                    finally
+                    {
+                        if (!program.HasExited)
+                            program.Kill();
+                    }
+                }
             }
         }
 
@@ -79,12 +99,17 @@ namespace MidiControl.Tests
                 app.Run(() =>
                 {
                     Form1Main main = Start();
-                    string refusal = null;
+                    string patchRefusal = null, refusal = null;
                     Dialogs.Answer("Form2MidiCmd", f =>
                     {
-                        C<RadioButton>(f, "radioButtonCC").PerformClick();
+                        C<RadioButton>(f, "radioButtonPC").PerformClick();
                         C<ComboBox>(f, "comboBox_midiOutDevice").SelectedItem = "Out: Stub Synth";
                         C<NumericUpDown>(f, "numericUpDown_channel1").Value = 2;
+                        C<TextBox>(f, "textBox_description").Text = "Patch left at 0";
+                        C<Button>(f, "buttonSave").PerformClick();
+                        patchRefusal = C<Label>(f, "labelError").Text;
+                        C<TextBox>(f, "textBox_description").Text = "";
+                        C<RadioButton>(f, "radioButtonCC").PerformClick();
                         C<NumericUpDown>(f, "numericUpDown_data1").Value = 10;
                         C<NumericUpDown>(f, "numericUpDown_data2").Value = 64;
                         C<Button>(f, "buttonSave").PerformClick();
@@ -93,6 +118,7 @@ namespace MidiControl.Tests
                         C<Button>(f, "buttonSave").PerformClick();
                     });
                     C<Button>(main, "buttonM6").PerformClick();
+                    Assert.Equal("Must select a patch (1-128) for PC", patchRefusal);
                     Assert.Equal("Description can not be blank.", refusal);
                     Assert.Equal("Pan centre", Row(main, 6));
                     Assert.Equal("CC: Ctlr 10, Chnl 2, Val 64", C<Label>(main, "labelC6").Text);
@@ -125,13 +151,19 @@ namespace MidiControl.Tests
             using (TestApp app = new TestApp())
             {
                 app.SetConfig("command6", "Gone Synth|0|0|PC|1|5|0|On a missing device|");
+                app.SetConfig("command7", "INTEGRA-7|0|0|sysex|0|0|0|Lower case|f07e7f0901f7");
+                app.SetConfig("command8", "INTEGRA-7|0|0|sysex|0|0|0|Cut short|F");
+                app.SetConfig("command9", "INTEGRA-7|0|0|sysex|0|0|0|GM On again|F07E7F0901F7");
                 app.Run(() =>
                 {
                     Form1Main main = Start();
-                    string[] status = new string[6];
-                    for (int row = 1; row <= 6; row++)
+                    string[] status = new string[10];
+                    for (int row = 1; row <= 10; row++)
                     {
-                        C<Button>(main, "buttonS" + row).PerformClick();
+                        // The last click is on row 9 again, after the device has been unplugged.
+                        if (row == 10)
+                            Environment.SetEnvironmentVariable("WINMM_STUB_DEVICES", "");
+                        C<Button>(main, "buttonS" + Math.Min(row, 9)).PerformClick();
                         status[row - 1] = Message(main);
                     }
                     main.Close();
@@ -141,6 +173,10 @@ namespace MidiControl.Tests
                     Assert.Equal("Midi Command 4, Sample note, middle C, Sent Note On/Off to Device=INTEGRA-7, Channel=1, Byte2=3C, Byte3=64", status[3]);
                     Assert.Equal("Midi Command 5, Sample SysEx, GM System On, System Exclusive sent to Device=INTEGRA-7", status[4]);
                     Assert.Equal("Error2: Midi device Gone Synth not found..", status[5]);
+                    Assert.Equal("Midi Command 7, Lower case, System Exclusive not valid, not sent: f07e7f0901f7", status[6]);
+                    Assert.StartsWith("Error sending Midi command. ", status[7]);
+                    Assert.Equal("Midi Command 9, GM On again, System Exclusive sent to Device=INTEGRA-7", status[8]);
+                    Assert.Equal("Error sending Midi command. SysEx not sent, winmm InvalidHandle", status[9]);
                     Assert.Equal(new[]
                     {
                         "INTEGRA-7: open",
@@ -150,6 +186,8 @@ namespace MidiControl.Tests
                         "INTEGRA-7: short 90 3C 64", "INTEGRA-7: short 80 3C 64",
                         "INTEGRA-7: sysex F0 7E 7F 09 01 F7",
                         "INTEGRA-7: close",
+                        "INTEGRA-7: open", "INTEGRA-7: close",
+                        "INTEGRA-7: open", "INTEGRA-7: sysex F0 7E 7F 09 01 F7",
                     }, StubLog());
                 });
             }
