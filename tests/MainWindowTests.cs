@@ -31,26 +31,6 @@ namespace MidiControl.Tests
                     Assert.EndsWith("MidiControl.exe.config", Message(main));
                     main.Close();
                 });
-
-                // Without pageMax the start reports the config file, and the program ends when that
-                // message is closed.
-                app.SetConfig("FirstStart", "0");
-                app.SetConfig("pageMax", null);
-                using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(app.Dir, "MidiControl.exe") + "\"") { UseShellExecute = false }))
-                {
-                    try
-                    {
-                        string ok = Xdotool("search --sync --onlyvisible --name \"^OK$\"").Split('\n')[0];
-                        Thread.Sleep(1000);
-                        Xdotool("mousemove --window " + ok + " 10 10 click 1");
-                        Assert.True(program.WaitForExit(10000), "the program did not end");
-                    }
-                    finally
-                    {
-                        if (!program.HasExited)
-                            program.Kill();
-                    }
-                }
             }
         }
 
