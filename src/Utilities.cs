@@ -991,9 +991,7 @@ namespace MidiControl
             {
                 // Any failure while sending closes the shared device before the error text is
                 // returned, and the next command opens it again.
-                if (modSMM != null)
-                    modSMM.MidiOutClose();
-                modSMM = null;
+                closeMidiOut();
                 ans = "Error sending Midi command. " + e.Message;
             }
             return (ans);
