@@ -12,7 +12,6 @@ namespace MidiControl
     /// </summary>
     public class Form2MidiCmd : System.Windows.Forms.Form
     {
-        // Fields
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button buttonCancel;
         private System.Windows.Forms.TextBox textBox_sysex;
@@ -84,7 +83,7 @@ namespace MidiControl
         public string device;
 
         /// <summary>
-        /// Bank numbers go into controls whose range is 0 to 256. The label on the form says
+        /// Bank numbers go into controls whose range is 0 to 127. The label on the form says
         /// MSB:LSB = 0:0 means no bank command.
         /// </summary>
         public int msb;
@@ -293,7 +292,7 @@ namespace MidiControl
         /// is shown. The checks run in order: sysex, channel, data1, type, description, then device.
         /// An empty label afterwards is the only signal that all checks passed.
         /// </summary>
-        private void buttonRelay_Click(object sender, System.EventArgs e)
+        private void buttonSave_Click(object sender, System.EventArgs e)
         {
             this.labelError.Text = "";
 
@@ -784,7 +783,7 @@ namespace MidiControl
             this.buttonSave.TabIndex = 0;
             this.buttonSave.Text = "SAVE";
             this.buttonSave.UseVisualStyleBackColor = true;
-            this.buttonSave.Click += new System.EventHandler(this.buttonRelay_Click);
+            this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
             // 
             // Form2MidiCmd
             // 
