@@ -261,11 +261,8 @@ namespace MidiControl
         /// </summary>
         public static int zeroString(string S)
         {
-            string ans = "0";
             try
             {
-                if (ans.Equals(""))
-                    return 0;
                 return (Convert.ToInt32(S));
             }
             catch
@@ -353,9 +350,6 @@ namespace MidiControl
                 return (false);
             if (s[s.Length - 1] != '7')
                 return (false);
-            int totalChars = s.Length;
-
-            int testString = s.Length % 2;
             if (((s.Length) % 2) > 0)
                 return (false);
             sysExParse = "";
@@ -443,8 +437,7 @@ namespace MidiControl
         {
             for (int n = 0; n < 16; n++)
             {
-                int nn = n;
-                byte cmd = (byte)(0xB0 + nn);
+                byte cmd = (byte)(0xB0 + n);
                 byte ccNum = 123;
 
                 byte ccVal = 0;
@@ -686,7 +679,7 @@ namespace MidiControl
         {
             IntPtr hHeader;
 
-            uint size = (uint)Marshal.SizeOf(typeof(MIDIHDR));
+            int size = Marshal.SizeOf(typeof(MIDIHDR));
 
             MIDIHDR header = new MIDIHDR();
 
@@ -734,12 +727,12 @@ namespace MidiControl
             // The order is prepare, send, then unprepare. Each step runs only if the previous one
             // returned NoError, and unprepare is repeated while the driver still plays the buffer.
             // Both buffers are freed afterwards in every case, then a winmm error is thrown.
-            result = Utilities.midiOutPrepareHeader(outHandle, hHeader, (int)size);
+            result = Utilities.midiOutPrepareHeader(outHandle, hHeader, size);
 
-            if (result == MMResult.NoError) result = Utilities.midiOutLongMsg(outHandle, hHeader, (int)size);
+            if (result == MMResult.NoError) result = Utilities.midiOutLongMsg(outHandle, hHeader, size);
 
             if (result == MMResult.NoError)
-                while ((result = Utilities.midiOutUnprepareHeader(outHandle, hHeader, (int)size)) == MMResult.StillPlaying)
+                while ((result = Utilities.midiOutUnprepareHeader(outHandle, hHeader, size)) == MMResult.StillPlaying)
                     Thread.Sleep(1);
 
 
