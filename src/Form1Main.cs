@@ -133,7 +133,7 @@ namespace MidiControl {
                         "\n\n";
                     string c = "MidiControl New Configuration";
                     MessageBoxButtons b = MessageBoxButtons.OK;
-                    DialogResult r = MessageBox.Show(m, c, b);
+                    MessageBox.Show(m, c, b);
                 }
 
                 // A missing or non-numeric pageMax also ends in Error1. Example: pageMax 5 gives
@@ -375,10 +375,10 @@ namespace MidiControl {
                 // had before.
                 if (!cmd.description.Equals("")) {
                     string ttt = "Midi Command Description = " + cmd.description + ",  Midi Command = " + longcmdtext + ",  Midi Output Device = " + cmd.device;
-                    this.tt.SetToolTip((Control)this.labelsBank["labelM" + (z).ToString()], ttt);
-                    this.tt.SetToolTip((Control)this.labelsCmd["labelC" + (z).ToString()], ttt);
-                    this.tt.SetToolTip((Control)this.labelsDev["labelV" + (z).ToString()], ttt);
-                    this.tt.SetToolTip((Control)this.labelsDesc["labelD" + (z).ToString()], ttt);
+                    this.tt.SetToolTip(this.labelsBank["labelM" + (z).ToString()], ttt);
+                    this.tt.SetToolTip(this.labelsCmd["labelC" + (z).ToString()], ttt);
+                    this.tt.SetToolTip(this.labelsDev["labelV" + (z).ToString()], ttt);
+                    this.tt.SetToolTip(this.labelsDesc["labelD" + (z).ToString()], ttt);
                 }
             }
             this.labelCount.Text = (this.countMidiItems()).ToString() + " Midi Commands";
@@ -600,7 +600,6 @@ namespace MidiControl {
         private void buttonBookmark_Click(object sender, EventArgs e) {
             string tag = ((Button)sender).Name;
             int idx = int.Parse(tag.Replace("buttonBookmark", ""));
-            Button download = (Button)this.GetControlByName(this, tag);
 
             string bookmark = this.configBookmark.ElementAt<string>(idx - 1);
 
@@ -623,7 +622,7 @@ namespace MidiControl {
             for (int i = 0; i < itemMax; i++) {
                 MidiItem cmd = cmdList.ElementAt<MidiItem>(i);
                 // The "Out: " prefix makes entries look like the dropdown items. The prefix is
-                // stripped again at 582.
+                // stripped again by the rename below.
                 string deviceExist = "Out: " + cmd.device;
                 if (cmd.device.Equals("")) { } else {
                     if (!deviceUnique.Contains(deviceExist))
@@ -799,7 +798,7 @@ namespace MidiControl {
             if (buttonCopyFrom > 0 && buttonCPD > 0) {
                 this.datachanged = true;
                 this.labelMessage.Text += ", Paste Button " + buttonCPD;
-                MidiItem cmdOld = (MidiItem)cmdList[buttonCopyFrom - 1];
+                MidiItem cmdOld = cmdList[buttonCopyFrom - 1];
                 // The copy gets the target's index, so the item's index stays equal to its list
                 // position.
                 MidiItem cmd = new MidiItem(buttonCPD - 1, cmdOld.device, cmdOld.msb, cmdOld.lsb, cmdOld.type,
@@ -832,7 +831,6 @@ namespace MidiControl {
 
                     configBookmark.Clear();
 
-                    int maxBookmark = 1;
                     for (i = 1; i <= bookmarkMax; ++i) {
                         TextBox t1 = (TextBox)this.GetControlByName(form5, "textBoxButtonLabel" + i);
                         NumericUpDown n1 = (NumericUpDown)this.GetControlByName(form5, "numericUpDown" + i);
@@ -884,7 +882,7 @@ namespace MidiControl {
                             }
                         }
                     }
-                } catch (Exception e2) {
+                } catch (Exception) {
                     MessageBox.Show("Error updating application bookmark " + i.ToString());
                     Application.Exit();
                 }
@@ -988,13 +986,11 @@ namespace MidiControl {
             for (int j = 1; j <= bookmarkMax; j++) {
                 string s = "buttonBookmark" + j.ToString();
                 Button b = (Button)this.GetControlByName(this, s);
-                string n = "retrieving bookmark " + j.ToString();
                 string value = "";
                 if (j <= configBookmark.Count)
                     value = configBookmark[j - 1];
                 if (value == null || value.Length == 0) {
                     b.Visible = false;
-                    Button buttonDelete = (Button)this.GetControlByName(form5, "buttonDelete" + j.ToString());
                     b.Enabled = false;
                     NumericUpDown numericUpDown1 = (NumericUpDown)this.GetControlByName(form5, "numericUpDown" + j.ToString());
                     numericUpDown1.Value = 0;
@@ -1009,10 +1005,8 @@ namespace MidiControl {
                     b.Text = name;
                     int page = System.Convert.ToInt32(ss[1]);
                     // This gives the first line number on the page. Example: page 3 gives line 41.
-                    int page2 = page * 20 - 19;
-                    int end = page2 + 19;
-                    tt.SetToolTip(b, "Page " + page + ": Line " + page2);
-                    Button buttonDelete = (Button)this.GetControlByName(form5, "buttonDelete" + j.ToString());
+                    int firstLine = page * itemsPerPage - (itemsPerPage - 1);
+                    tt.SetToolTip(b, "Page " + page + ": Line " + firstLine);
                     b.Enabled = true;
                     NumericUpDown numericUpDown = (NumericUpDown)this.GetControlByName(form5, "numericUpDown" + j.ToString());
                     numericUpDown.Value = page;
@@ -1027,7 +1021,7 @@ namespace MidiControl {
                 for (i = 1; i <= configBookmark.Count; ++i) {
                     string s1 = "buttonBookmark" + i.ToString();
                     Button buttonBookmark = (Button)this.GetControlByName(this, s1);
-                    Point location = (Point)this.bookmarkCoordinates2[i - 1];
+                    Point location = this.bookmarkCoordinates2[i - 1];
                     buttonBookmark.Location = location;
                 }
             } else {
@@ -1035,10 +1029,10 @@ namespace MidiControl {
                     string s1 = "buttonBookmark" + i.ToString();
                     Button buttonBookmark = (Button)this.GetControlByName(this, s1);
                     if (i <= 12) {
-                        Point location = (Point)this.bookmarkCoordinates1[i - 1];
+                        Point location = this.bookmarkCoordinates1[i - 1];
                         buttonBookmark.Location = location;
                     } else {
-                        Point location = (Point)this.bookmarkCoordinates2[i - 13];
+                        Point location = this.bookmarkCoordinates2[i - 13];
                         buttonBookmark.Location = location;
                     }
                 }
@@ -1073,7 +1067,6 @@ namespace MidiControl {
         /// added, so emptied slots and removed bookmarks do not remain in the file.
         /// </summary>
         public void configSave() {
-            string fname = projectBasePath + "\\MidiControl.exe.config";
             Configuration configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             var section = configFile.GetSection("appSettings") as AppSettingsSection;
             // All command keys are removed first. Otherwise a slot cleared in this session would
@@ -1100,7 +1093,7 @@ namespace MidiControl {
                     String s = configBookmark.ElementAt<String>(i - 1);
                     if (!s.Equals(""))
                         section.Settings.Add("bookmark" + i, s);
-                } catch (Exception e) { }
+                } catch (Exception) { }
             }
 
             for (int i = 1; i <= 4; i++) {
@@ -1108,13 +1101,13 @@ namespace MidiControl {
                 try {
                     String s = integra7ExpansionFrom[i - 1].ToString() + "|" + integra7ExpansionTo[i - 1].ToString();
                     section.Settings.Add("integra7Expansion" + i, s);
-                } catch (Exception e) { }
+                } catch (Exception) { }
             }
 
             section.Settings.Remove("lastMidiDevice");
             try {
                 section.Settings.Add("lastMidiDevice", lastMidiDevice);
-            } catch (Exception e) { }
+            } catch (Exception) { }
 
             section.Settings.Remove("launchIntegra7");
             try {
@@ -1122,7 +1115,7 @@ namespace MidiControl {
                     section.Settings.Add("launchIntegra7", "1");
                 else
                     section.Settings.Add("launchIntegra7", "0");
-            } catch (Exception e) { }
+            } catch (Exception) { }
 
             // This assumes FirstStart exists. It is cleared so the new-install message shows only
             // once.
