@@ -12,7 +12,6 @@ namespace MidiControl
     /// </summary>
     public class Form3MidiUtils : System.Windows.Forms.Form
     {
-        // Fields
         private System.Windows.Forms.Label labelConfigFile;
         private System.Windows.Forms.GroupBox groupBoxRemove;
         private System.Windows.Forms.Button buttonRemoveAll;

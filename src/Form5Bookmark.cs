@@ -11,7 +11,6 @@ namespace MidiControl
     /// </summary>
     public class Form5Bookmark : System.Windows.Forms.Form
     {
-        // Fields
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.Label labelPage;
         private System.Windows.Forms.CheckBox checkBoxDeleteMidiCmds;

@@ -11,7 +11,6 @@ namespace MidiControl
     /// </summary>
     public class Form6Integra7 : System.Windows.Forms.Form
     {
-        // Fields
         private System.Windows.Forms.Label labelDevice;
         private System.Windows.Forms.ComboBox comboBoxDevice;
         private System.Windows.Forms.GroupBox groupBoxTone;

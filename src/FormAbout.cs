@@ -5,7 +5,6 @@ namespace MidiControl
     /// </summary>
     public class FormAbout : System.Windows.Forms.Form
     {
-        // Fields
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.Label labelVersion;
         private System.Windows.Forms.Button buttonOK;
